@@ -1,0 +1,6 @@
+namespace S_ERP.BaseService.Entities
+{
+    public class ResContact
+    {
+    }
+}
