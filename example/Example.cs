@@ -6,6 +6,7 @@ using GALREVAN.ResContacts.Models;
 using GALREVAN.ResContacts.Models.ResPartner;
 
 var web = JsonSerializerOptions.Web;
-Console.WriteLine(JsonSerializer.Serialize(JsonSerializer.Deserialize<ResContactQueryModel>(args[0], web), web));
-Console.WriteLine(JsonSerializer.Serialize(JsonSerializer.Deserialize<UserToResPartnerRequestModel>(args[1], web), web));
-Console.WriteLine(JsonSerializer.Serialize(JsonSerializer.Deserialize<ResPartnerPacthUserIdResquest>(args[2], web), web));
+void Echo<T>(string json) => Console.WriteLine(JsonSerializer.Serialize(JsonSerializer.Deserialize<T>(json, web), web));
+Echo<ResContactQueryModel>(args[0]);
+Echo<UserToResPartnerRequestModel>(args[1]);
+Echo<ResPartnerPacthUserIdResquest>(args[2]);
